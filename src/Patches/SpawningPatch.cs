@@ -13,7 +13,7 @@ namespace NoGhostEnemy
             if (hitreactType == ES_HitreactType.Dead)
             {
                 var enemyAgent = __instance.m_enemyAgent;
-                if (__instance.m_enemyAgent.UpdateMode == NodeUpdateMode.NORMAL_UPDATE)
+                if (enemyAgent.UpdateMode == NodeUpdateMode.NORMAL_UPDATE)
                 {
                     EnemyUpdateManager.Current.Register(enemyAgent, NodeUpdateMode.GHOST_UPDATE);
                 }
@@ -30,7 +30,7 @@ namespace NoGhostEnemy
             if (hitreactType == ES_HitreactType.Dead)
             {
                 var enemyAgent = __instance.m_enemyAgent;
-                if (__instance.m_enemyAgent.UpdateMode == NodeUpdateMode.NORMAL_UPDATE)
+                if (enemyAgent.UpdateMode == NodeUpdateMode.NORMAL_UPDATE)
                 {
                     EnemyUpdateManager.Current.Register(enemyAgent, NodeUpdateMode.GHOST_UPDATE);
                 }
